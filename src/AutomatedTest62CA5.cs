@@ -180,6 +180,7 @@ namespace AutomatedTestTool62CA5
         {
             Test62CA5UtilityObj = new Test62CA5Utility(_device, KeithlyPowerSupplyControlObj);
             RunGateTriggerDSATValidationObj = new RunGateTriggerDSATValidation(TekScopeObj, SetupFileName);
+            RunGateTriggerDSATValidationObj.RunInitiaScopeSetup( );
 
             LoadingScopeSetup LoadScopeSetupObj = new LoadingScopeSetup( );
 

@@ -561,8 +561,6 @@ namespace AutomatedTestTool62CA5
                 LogComm("Get Latch Status OVLO - 1");
             }
 
-            // Unlike UVLO, a failed OVLO check does not clear _IsPass, so callers see only the
-            // tally and Result.
             SetBUTVoltage(TestCommands62CA5.OVER_VOLTAGE_SUPPLY);
             Thread.Sleep(1000);
             GetLatchStatus();
@@ -580,6 +578,7 @@ namespace AutomatedTestTool62CA5
             else
             {
                 Result += "FAIL";
+                _IsPass = false;
                 IncrementDecrementCount(ListTestCases.FUNC_OVLO_CHECK, DEC);  //Decrement Test Result
             }
         }
@@ -640,11 +639,13 @@ namespace AutomatedTestTool62CA5
             }
             if (USB_INBuffer[2] != TestCommands62CA5.No_Faults)
             {
+                Result = "FAIL";
                 _IsPass = false;
                 IncrementDecrementCount(ListTestCases.FUNC_CLEAR_DSAT_HI, DEC);  //Decrement Test Result
             }
             else
             {
+                Result = "PASS";
                 IncrementDecrementCount(ListTestCases.FUNC_CLEAR_DSAT_HI, INC);  //Increment Test Result
             }
             // This trailing latch read is only for logging and does not affect the result.
@@ -708,11 +709,13 @@ namespace AutomatedTestTool62CA5
             }
             if (USB_INBuffer[2] != TestCommands62CA5.No_Faults)
             {
+                Result = "FAIL";
                 _IsPass = false;
                 IncrementDecrementCount(ListTestCases.FUNC_CLEAR_DSAT_LO, DEC);  //Decrement Test Result
             }
             else
             {
+                Result = "PASS";
                 IncrementDecrementCount(ListTestCases.FUNC_CLEAR_DSAT_LO, INC);  //Increment Test Result
             }
             GetLatchStatus();
