@@ -39,7 +39,7 @@ namespace HidLibrary
     {
         private readonly int vendorId;
         private readonly int productId;
-        private bool monitoring;
+        private volatile bool monitoring;
         private byte command;
         /// <summary>
         /// The last ADC select as "command.gain.channel" in hex, e.g. "A1.00.07".
@@ -78,6 +78,7 @@ namespace HidLibrary
             {
                 if (value && !monitoring)
                 {
+                    monitoring = true;
                     new Thread(Monitor) { IsBackground = true }.Start();
                 }
                 monitoring = value;
