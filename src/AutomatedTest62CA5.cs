@@ -505,8 +505,8 @@ namespace AutomatedTestTool62CA5
         /// Runs the core and functional tests through the tester and fills their labels and text
         /// boxes. Most steps are retried exactly once when _IsPass is false, and the label and the
         /// log show the result of the last attempt only. The low-side DSAT fault step is not
-        /// retried. An exception anywhere stops the remaining steps and shows a message, leaving
-        /// the row short of fields.
+        /// retried. An exception anywhere stops the remaining steps, fails the board and shows a
+        /// message, leaving the row short of fields.
         /// </summary>
         private void RunTestCoreAndFunctional( )
         {
@@ -809,6 +809,7 @@ namespace AutomatedTestTool62CA5
             }
             catch ( Exception ex )
             {
+                _IsTestPassed = false;
                 MessageBox.Show(ex.Message.ToString());
             }
         }
@@ -817,7 +818,8 @@ namespace AutomatedTestTool62CA5
         /// Runs the scope-based gate signal tests. Each test is tried up to _noofiterations (2)
         /// times and stops at the first pass. The value shown and logged is the one from the last
         /// attempt, so a pass on the second try logs the second reading. Each test has its own
-        /// try/catch, so one exception skips only that test's log field, not the later tests.
+        /// try/catch, so one exception skips only that test's log field, not the later tests, and
+        /// fails the board.
         /// </summary>
         private void RunGateSignalValidationTest( )
         {
@@ -875,6 +877,7 @@ namespace AutomatedTestTool62CA5
             }
             catch ( Exception )
             {
+                _IsTestPassed = false;
                 MessageBox.Show("Error Occured During Low Side Frequency Measurement");
             }
 
@@ -920,6 +923,7 @@ namespace AutomatedTestTool62CA5
             }
             catch ( Exception )
             {
+                _IsTestPassed = false;
                 MessageBox.Show("Error Occured During High Side Frequency Measurement");
             }
 
@@ -957,6 +961,7 @@ namespace AutomatedTestTool62CA5
             }
             catch ( Exception )
             {
+                _IsTestPassed = false;
                 MessageBox.Show("Exception Occured at Lo Side Augmented Switching Test");
             }
 
@@ -993,6 +998,7 @@ namespace AutomatedTestTool62CA5
             }
             catch ( Exception )
             {
+                _IsTestPassed = false;
                 MessageBox.Show("Exception Occured at Hi Side Augmented Switching Test");
             }
 
@@ -1037,6 +1043,7 @@ namespace AutomatedTestTool62CA5
             }
             catch ( Exception )
             {
+                _IsTestPassed = false;
                 MessageBox.Show("Exception Occurred at Lo Side DSAT Fault Test");
             }
 
@@ -1077,6 +1084,7 @@ namespace AutomatedTestTool62CA5
             }
             catch ( Exception )
             {
+                _IsTestPassed = false;
                 MessageBox.Show("Exception Occurred at Hi Side DSAT Fault Test");
             }
 
@@ -1129,6 +1137,7 @@ namespace AutomatedTestTool62CA5
             }
             catch ( Exception )
             {
+                _IsTestPassed = false;
                 MessageBox.Show("Exception Occurred at Lo Side Deadtime Test");
             }
 
@@ -1175,6 +1184,7 @@ namespace AutomatedTestTool62CA5
             }
             catch ( Exception )
             {
+                _IsTestPassed = false;
                 MessageBox.Show("Exception Occurred at Hi Side Deadtime Test");
             }
 

@@ -417,6 +417,7 @@ namespace AutomatedTestTool62CA5
             else
             {
                 Result += "FAIL";
+                _IsPass = false;
                 IncrementDecrementCount(ListTestCases.FUNC_CH1ONOFFVOLTAGECHECK, DEC);  //Decrement Test Result
             }
 
@@ -429,6 +430,7 @@ namespace AutomatedTestTool62CA5
             else
             {
                 Result += ",FAIL";
+                _IsPass = false;
                 IncrementDecrementCount(ListTestCases.FUNC_CH2ONOFFVOLTAGECHECK, DEC);  //Decrement Test Result
             }
         }

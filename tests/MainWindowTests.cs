@@ -187,6 +187,31 @@ namespace AutomatedTestTool62CA5.Tests
             Assert.Equal("SN0001,15,5,19,5,19,PASS,PASS,PASS,PASS,5,22.5,7,22.5,7,10000,50,10000,50,31250,56,31250,50,50,50,PASS,PASS,PASS,PASS,450,450,PASS,", rows.Single());
         }
 
+        /// <summary>
+        /// The supply unplugged after start makes the core tests throw; an empty scope answer makes a
+        /// gate signal test throw.
+        /// </summary>
+        [Fact]
+        public void AnExceptionDuringATestFailsTheBoard()
+        {
+            TestBench.Use();
+            NewWorkingDirectory();
+            WithMainWindow(form =>
+            {
+                Click(form, "toolStripMenuItemC001");
+                TestBench.Use("psu = ");
+                Field<TextBox>(form, "tBoxCaptureQRCode").Text = "SN0003";
+                Click(form, "btnStartTest");
+                Assert.Equal("FAIL", Field<Label>(form, "labelFinalResult").Text);
+
+                TestBench.Use("scope.FREQUENCY.CH1 = ");
+                Field<TextBox>(form, "tBoxCaptureQRCode").Text = "SN0004";
+                Click(form, "btnStartTest");
+                Assert.Equal("PASS", Field<Label>(form, "UVLOTestStat").Text);
+                Assert.Equal("FAIL", Field<Label>(form, "labelFinalResult").Text);
+            });
+        }
+
         [Fact]
         public void LoggingMenuItemTogglesItsText()
         {

@@ -80,6 +80,7 @@ namespace AutomatedTestTool62CA5.Tests
             tester.GetCH2OffGateVoltage();
 
             Assert.Equal("FAIL,PASS", Run(tester, tester.CheckCH1CH2OnOffVoltage));
+            Assert.False(tester._IsPass);
         }
 
         [Fact]
