@@ -810,7 +810,7 @@ namespace AutomatedTestTool62CA5
             catch ( Exception ex )
             {
                 _IsTestPassed = false;
-                MessageBox.Show(ex.Message.ToString());
+                MessageBox.Show(ex.Message);
             }
         }
 

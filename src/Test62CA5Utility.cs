@@ -1101,8 +1101,7 @@ namespace AutomatedTestTool62CA5
             // scales it by resolution and the positive divider. Example: bytes 0x01,0x00 give a
             // count of 256. The result is rounded to two decimals, so range checks compare against
             // that rounded value.
-            var res = (double)((UInt32)(((UInt32)((USB_INBuffer[2] << 8) | USB_INBuffer[3]))) * TestCommands62CA5.ADC_Bit_Resolution * TestCommands62CA5.ADC_Pos_Divider);
-            return Math.Round(res, 2);
+            return Math.Round((UInt32)((USB_INBuffer[2] << 8) | USB_INBuffer[3]) * TestCommands62CA5.ADC_Bit_Resolution * TestCommands62CA5.ADC_Pos_Divider, 2);
         }
         /// <summary>
         /// This is to get the actual voltage from ADC Counts for Negative ADC_GAIN
@@ -1113,8 +1112,7 @@ namespace AutomatedTestTool62CA5
             // Same conversion as the positive path, but it uses the negative divider. The sign of
             // the result therefore comes from ADC_Neg_Divider and not from the raw count, which is
             // always unsigned.
-            var res = (double)((UInt32)(((UInt32)((USB_INBuffer[2] << 8) | USB_INBuffer[3]))) * TestCommands62CA5.ADC_Bit_Resolution * TestCommands62CA5.ADC_Neg_Divider);
-            return Math.Round(res, 2);
+            return Math.Round((UInt32)((USB_INBuffer[2] << 8) | USB_INBuffer[3]) * TestCommands62CA5.ADC_Bit_Resolution * TestCommands62CA5.ADC_Neg_Divider, 2);
         }
         /// <summary>
         /// This Converts the Freq Count to Actual Frequency
