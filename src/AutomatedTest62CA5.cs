@@ -130,7 +130,7 @@ namespace AutomatedTestTool62CA5
             {
                 KeithlyPowerSupplyControlObj.SetChannel = 2;
 
-                KeithlyPowerSupplyControlObj.SetVoltage = 15;
+                KeithlyPowerSupplyControlObj.SetVoltage = TestCommands62CA5.NORMAL_VOLTAGE_SUPPLY;
 
                 KeithlyPowerSupplyControlObj.SetCurrent = 0.5;
                 KeithlyPowerSupplyControlObj.SetIVOut( );
