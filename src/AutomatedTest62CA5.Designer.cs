@@ -151,7 +151,7 @@ namespace AutomatedTestTool62CA5
             this.groupBoxPCTSConnectionStat = new System.Windows.Forms.GroupBox();
             this.rTextBoxPCTSConnection = new System.Windows.Forms.RichTextBox();
             this.fileToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.saveAsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.enableLoggingToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.exitToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripMenuItemPartNumber = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripMenuItemC001 = new System.Windows.Forms.ToolStripMenuItem();
@@ -1526,19 +1526,19 @@ namespace AutomatedTestTool62CA5
             // 
             this.fileToolStripMenuItem.AutoToolTip = true;
             this.fileToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.saveAsToolStripMenuItem,
+            this.enableLoggingToolStripMenuItem,
             this.exitToolStripMenuItem});
             this.fileToolStripMenuItem.ForeColor = System.Drawing.SystemColors.ControlText;
             this.fileToolStripMenuItem.Name = "fileToolStripMenuItem";
             this.fileToolStripMenuItem.Size = new System.Drawing.Size(39, 24);
             this.fileToolStripMenuItem.Text = "&File";
             // 
-            // saveAsToolStripMenuItem
+            // enableLoggingToolStripMenuItem
             // 
-            this.saveAsToolStripMenuItem.Name = "saveAsToolStripMenuItem";
-            this.saveAsToolStripMenuItem.Size = new System.Drawing.Size(167, 22);
-            this.saveAsToolStripMenuItem.Text = "&Enable Logging";
-            this.saveAsToolStripMenuItem.Click += new System.EventHandler(this.saveAsToolStripMenuItem_Click);
+            this.enableLoggingToolStripMenuItem.Name = "enableLoggingToolStripMenuItem";
+            this.enableLoggingToolStripMenuItem.Size = new System.Drawing.Size(167, 22);
+            this.enableLoggingToolStripMenuItem.Text = "&Enable Logging";
+            this.enableLoggingToolStripMenuItem.Click += new System.EventHandler(this.enableLoggingToolStripMenuItem_Click);
             // 
             // exitToolStripMenuItem
             // 
@@ -1663,7 +1663,7 @@ namespace AutomatedTestTool62CA5
         private System.Windows.Forms.TextBox tBoxCaptureQRCode;
         private System.Windows.Forms.RichTextBox rTextBoxPCTSConnection;
         private System.Windows.Forms.ToolStripMenuItem fileToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem saveAsToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem enableLoggingToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem exitToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem toolStripMenuItemPartNumber;
         private System.Windows.Forms.ToolStripMenuItem toolStripMenuItemC001;

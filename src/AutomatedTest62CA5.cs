@@ -1243,18 +1243,18 @@ namespace AutomatedTestTool62CA5
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void saveAsToolStripMenuItem_Click( object sender , EventArgs e )
+        private void enableLoggingToolStripMenuItem_Click( object sender , EventArgs e )
         {
             Log = !Log;
 
 
             if ( Log )
             {
-                saveAsToolStripMenuItem.Text = "Disable Logging";
+                enableLoggingToolStripMenuItem.Text = "Disable Logging";
             }
             else
             {
-                saveAsToolStripMenuItem.Text = "Enable Logging";
+                enableLoggingToolStripMenuItem.Text = "Enable Logging";
             }
         }
 

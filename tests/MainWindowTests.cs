@@ -218,10 +218,10 @@ namespace AutomatedTestTool62CA5.Tests
             TestBench.Use();
             WithMainWindow(form =>
             {
-                ToolStripMenuItem logging = Field<ToolStripMenuItem>(form, "saveAsToolStripMenuItem");
-                Click(form, "saveAsToolStripMenuItem");
+                ToolStripMenuItem logging = Field<ToolStripMenuItem>(form, "enableLoggingToolStripMenuItem");
+                Click(form, "enableLoggingToolStripMenuItem");
                 Assert.Equal("Disable Logging", logging.Text);
-                Click(form, "saveAsToolStripMenuItem");
+                Click(form, "enableLoggingToolStripMenuItem");
                 Assert.Equal("Enable Logging", logging.Text);
             });
         }
