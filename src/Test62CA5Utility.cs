@@ -1037,15 +1037,15 @@ namespace AutomatedTestTool62CA5
             // The DC link check reuses the same frequency limits as temperature but has its own
             // duty-cycle limits. It runs even when the temperature check failed, and it still
             // appends to the same Result string.
-            UInt16 DCLFreq1 = (UInt16)((USB_INBuffer[6] << 8) | USB_INBuffer[7]);
-            double DCLFreqVal = Math.Round(Calc_PWM_Freq(DCLFreq1));
+            UInt16 DCLFreq = (UInt16)((USB_INBuffer[6] << 8) | USB_INBuffer[7]);
+            double DCLFreqVal = Math.Round(Calc_PWM_Freq(DCLFreq));
             Result += ",";
             Result += DCLFreqVal.ToString();
-            double DCDC = Math.Round(Calc_PWM_DC(USB_INBuffer[8], USB_INBuffer[9], DCLFreq1));
+            double DCLDC = Math.Round(Calc_PWM_DC(USB_INBuffer[8], USB_INBuffer[9], DCLFreq));
             Result += ",";
-            Result += DCDC.ToString();
+            Result += DCLDC.ToString();
             if ((DCLFreqVal >= TestCommands62CA5.Temp_DCL_Freq_Min) && (DCLFreqVal <= TestCommands62CA5.Temp_DCL_Freq_Max)
-                                 && (DCDC >= TestCommands62CA5.DCL_DC_Min) && (DCDC <= TestCommands62CA5.DCL_DC_Max))
+                                 && (DCLDC >= TestCommands62CA5.DCL_DC_Min) && (DCLDC <= TestCommands62CA5.DCL_DC_Max))
             {
                 Result += ",PASS";
                 IncrementDecrementCount(ListTestCases.FUNC_DCLINKMON_CHECK, INC);  //Increment Test Result
